@@ -24,8 +24,8 @@ namespace UnityEngine {
 
 		public GameObject(string name, GameObject parent = null) {
 			this.name = name;
-			transform = new Transform { gameObject = this, parent = parent == null ? null : parent.transform };
-			if (parent != null) { parent.transform.children.Add(transform); }
+			transform = new Transform { gameObject = this, parent = parent?.transform };
+			parent?.transform.children.Add(transform);
 			all.Add(this);
 		}
 
@@ -36,6 +36,14 @@ namespace UnityEngine {
 		// Like the engine, finds only objects that are active in the hierarchy.
 		public static GameObject Find(string name) {
 			return all.Find(obj => obj.name == name && obj.activeInHierarchy);
+		}
+
+		// Calls the named method on each script of this object, and starts it as a coroutine where it
+		// returns IEnumerator.
+		internal void Send(string methodName) {
+			foreach (Component component in components.ToArray()) {
+				(component as MonoBehaviour)?.Call(methodName);
+			}
 		}
 
 		public void SetActive(bool value) {
@@ -89,12 +97,8 @@ namespace UnityEngine {
 			Console.WriteLine(message);
 		}
 
-		// Calls the named method on each script of this object, and starts it as a coroutine where it
-		// returns IEnumerator.
 		public void SendMessage(string methodName) {
-			foreach (Component component in gameObject.components.ToArray()) {
-				(component as MonoBehaviour)?.Call(methodName);
-			}
+			gameObject.Send(methodName);
 		}
 
 		// Runs the routine at once to its first yield; Engine.Frame resumes it.
@@ -121,15 +125,13 @@ namespace UnityEngine {
 			Time.deltaTime = deltaTime;
 			Time.time += deltaTime;
 			foreach (GameObject obj in GameObject.all.ToArray()) {
-				if (!obj.activeInHierarchy) { continue; }
-				foreach (Component component in obj.components.ToArray()) {
-					(component as MonoBehaviour)?.Call("Update");
-				}
+				if (obj.activeInHierarchy) { obj.Send("Update"); }
 			}
-			List<(IEnumerator routine, int frame, float due)> due = waiting.FindAll(r => r.frame < frameCount && r.due <= Time.time);
-			waiting.RemoveAll(due.Contains);
-			foreach ((IEnumerator routine, int frame, float due) entry in due) {
-				Resume(entry.routine);
+			// Routines that Resume yields again join the list for later frames.
+			var pending = waiting.ToArray();
+			waiting.Clear();
+			foreach (var entry in pending) {
+				if (entry.frame < frameCount && entry.due <= Time.time) { Resume(entry.routine); } else { waiting.Add(entry); }
 			}
 		}
 

@@ -16,7 +16,10 @@ public class I18nLabelTests {
 		return children;
 	}
 
-	static string Shown(string name, Dictionary<string, GameObject> children) {
+	// The one variant shown after set is called in the given language.
+	static string Shown(int language, string name, Dictionary<string, GameObject> children) {
+		SCR_main.savedPrefs.Language = language;
+		i18n_label.set(name);
 		string shown = null;
 		foreach (string variant in children.Keys) {
 			if (GameObject.Find(name + variant)) {
@@ -30,23 +33,15 @@ public class I18nLabelTests {
 	[Fact]
 	public void SetShowsOneVariantAndASecondCallSwitchesIt() {
 		var children = Label("Switch", "LabelHindi", "LabelLatin", "LabelNonLatin");
-		SCR_main.savedPrefs.Language = Constants.PREF_LANGUAGE_FR;
-		i18n_label.set("Switch");
-		Assert.Equal("LabelLatin", Shown("Switch", children));
-		SCR_main.savedPrefs.Language = Constants.PREF_LANGUAGE_HI;
-		i18n_label.set("Switch");
-		Assert.Equal("LabelHindi", Shown("Switch", children));
-		SCR_main.savedPrefs.Language = Constants.PREF_LANGUAGE_RU;
-		i18n_label.set("Switch");
-		Assert.Equal("LabelNonLatin", Shown("Switch", children));
+		Assert.Equal("LabelLatin", Shown(Constants.PREF_LANGUAGE_FR, "Switch", children));
+		Assert.Equal("LabelHindi", Shown(Constants.PREF_LANGUAGE_HI, "Switch", children));
+		Assert.Equal("LabelNonLatin", Shown(Constants.PREF_LANGUAGE_RU, "Switch", children));
 	}
 
 	[Fact]
 	public void HindiFallsBackToNonLatin() {
 		var children = Label("NoHindi", "LabelLatin", "LabelNonLatin");
-		SCR_main.savedPrefs.Language = Constants.PREF_LANGUAGE_HI;
-		i18n_label.set("NoHindi");
-		Assert.Equal("LabelNonLatin", Shown("NoHindi", children));
+		Assert.Equal("LabelNonLatin", Shown(Constants.PREF_LANGUAGE_HI, "NoHindi", children));
 	}
 
 	[Fact]
