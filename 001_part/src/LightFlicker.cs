@@ -31,7 +31,7 @@ public partial class LightFlicker : MonoBehaviour
         }
         else
         {
-            GetComponent<Light>().transform.localPosition = Vector3.Slerp(transform.localPosition, randomPosition, Time.deltaTime * 1);
+            GetComponent<Light>().transform.localPosition = Vector3.Slerp(transform.localPosition, randomPosition, Time.deltaTime);
         }
     }
 
@@ -42,22 +42,21 @@ public partial class LightFlicker : MonoBehaviour
 
     public virtual IEnumerator flicker()
     {
-        float randomizer = UnityEngine.Random.Range(minLightIntensity, maxLightIntensity);
-        float r = UnityEngine.Random.Range(minFlickerSpeed, maxFlickerSpeed);
-        float temp = r;
+        float targetIntensity = UnityEngine.Random.Range(minLightIntensity, maxLightIntensity);
+        float rampTime = UnityEngine.Random.Range(minFlickerSpeed, maxFlickerSpeed);
         float t = 0;
 		while (t < 1f)
 		{
-			// Dividing by temp makes the ramp last r seconds: r = 0.5 reaches t = 1 after 0.5 s,
+			// Dividing by rampTime makes the ramp last rampTime seconds: 0.5 reaches t = 1 after 0.5 s,
 			// and Lerp clamps any overshoot.
-			t += Time.deltaTime / temp;
-			GetComponent<Light>().intensity = Mathf.Lerp(Light_Temp, randomizer, t);
+			t += Time.deltaTime / rampTime;
+			GetComponent<Light>().intensity = Mathf.Lerp(Light_Temp, targetIntensity, t);
 			yield return null;
 		}
-        // The pause equals the ramp time, so r = 0.5 gives 0.5 s of easing, then 0.5 s holding.
-        yield return new WaitForSeconds(r);
+        // The pause equals the ramp time, so a rampTime of 0.5 gives 0.5 s of easing, then 0.5 s holding.
+        yield return new WaitForSeconds(rampTime);
         // The reached level becomes the next ramp's start, so brightness never jumps.
-        Light_Temp = randomizer;
+        Light_Temp = targetIntensity;
         initiate_intensity();
     }
 
