@@ -37,10 +37,10 @@ public static class Constants {
 	public const int	MAX_WHILE_LOOPS				= 100;
 	
 	// TOUCH ZONES
-	public const int	TOUCHZONE_SMASH_NORMAL		= 3;
 	/// <summary>
 	/// Touch-zone ids start at 3, and each mode has a normal and an active zone.
 	/// </summary>
+	public const int	TOUCHZONE_SMASH_NORMAL		= 3;
 	public const int	TOUCHZONE_SMASH_ACTIVE		= 4;
 	public const int	TOUCHZONE_BLOCK_NORMAL		= 5;
 	public const int	TOUCHZONE_BLOCK_ACTIVE		= 6;
@@ -146,15 +146,15 @@ public static class Constants {
 	/////////////////////////
 	// ENEMY BEHAVIOURS
 	/////////////////////////
+	/// <summary>
+	/// Gaps leave room for more ids in each group: 0 to 3 are active, 10 to 11 are death, and 20 is
+	/// chill.
+	/// </summary>
 	public const int	BEHAVE_PATROL					= 0;
 	public const int	BEHAVE_REST						= 1;
 	public const int	BEHAVE_PREPARE		  			= 2;
 	public const int	BEHAVE_ATTACK			  		= 3;
 	
-	/// <summary>
-	/// Gaps leave room for more ids in each group: 0 to 3 are active, 10 to 11 are death, and 20 is
-	/// chill.
-	/// </summary>
 	public const int	BEHAVE_DYING			  		= 10;
 	public const int	BEHAVE_DEAD				  		= 11;
 	
@@ -167,12 +167,12 @@ public static class Constants {
 	//  Note: match to menu buttons
 	/////////////////////////
 	
+	/// <summary>
+	/// These values match the menu buttons, so they must not be renumbered without changing the
+	/// buttons.
+	/// </summary>
 	public const int	SETTINGS_MUSIC_TOGGLE			= 1;
-    /// <summary>
-    /// These values match the menu buttons, so they must not be renumbered without changing the
-    /// buttons.
-    /// </summary>
-    public const int	SETTINGS_EFFECTS_TOGGLE			= 2;
+	public const int	SETTINGS_EFFECTS_TOGGLE			= 2;
 	
 	public const int	PREF_SFX_FIRST					= 0;
 	public const int	PREF_SFX_OFF					= 0;
@@ -220,10 +220,10 @@ public static class Constants {
 	// LEVEL STATES
 	/////////////////////////
 	// MATCH TO INDEXES AND TO MENU BUTTONS
-	public const int	OPTION_ACTION_STAGE_COMPLETE	= 10;
 	/// <summary>
 	/// These values match indexes and menu buttons, so they must not be renumbered.
 	/// </summary>
+	public const int	OPTION_ACTION_STAGE_COMPLETE	= 10;
 	public const int	OPTION_ACTION_LEVEL_RESUME		= 11;
 	public const int	OPTION_ACTION_LEVEL_RETRY		= 12;
 	
@@ -306,14 +306,14 @@ public static class Constants {
 
 
 	// SPAWN POINTS (BOXES AND MONSTERS) - for mapping purposes only - internal use
+	/// <summary>
+	/// SPAWN_POINT ids are used only for mapping.
+	/// </summary>
 	public const int	SPAWN_POINT_TYPE_FIRST	  		= 0;
 	public const int	SPAWN_POINT_TYPE_GOOD	  		= 0;
 	public const int	SPAWN_POINT_TYPE_BETTER	  		= 1;
 	public const int	SPAWN_POINT_TYPE_BEST	  		= 2;
 	public const int	SPAWN_POINT_TYPE_CHEESE			= 3;
-	/// <summary>
-	/// SPAWN_POINT ids are used only for mapping.
-	/// </summary>
 	public const int	SPAWN_POINT_TYPE_AGK_RANDOM		= 4;
 	public const int	SPAWN_POINT_TYPE_LAST	  		= 4;
 

@@ -1,8 +1,8 @@
  namespace AnimationOrTween {
+     /// <summary>
+     /// The sign gives the direction: -1 is reverse, 0 toggles, and 1 is forward.
+     /// </summary>
      public enum Direction {
-         /// <summary>
-         /// The sign gives the direction: -1 is reverse, 0 toggles, and 1 is forward.
-         /// </summary>
          Reverse = -1,
          Toggle = 0,
          Forward = 1

@@ -1,8 +1,8 @@
 namespace AnimationOrTween {
+    /// <summary>
+    /// Controls what a play request does with a disabled target.
+    /// </summary>
     public enum EnableCondition {
-        /// <summary>
-        /// Controls what a play request does with a disabled target.
-        /// </summary>
         DoNothing = 0,
         EnableThenPlay = 1,
         IgnoreDisabledState = 2,
